@@ -141,7 +141,7 @@ namespace Telnenix_PowerPointAddin_2010
 
             if (MyGlobals.bResult)
             {
-                if (m_metadata == null)
+                if (m_metadata == null || m_metadata.IsDisposed)
                 {
                     m_metadata = new MetaData();
                     m_metadata.DefaultTemplate = m_DefaultTemplate;
