@@ -134,6 +134,9 @@ namespace DDMS
 
         private void Handle(HttpListenerContext context)
         {
+            // Each answer closes its connection: the add-ins read their responses to the end without
+            // closing them, so no connection waits on them.
+            context.Response.KeepAlive = false;
             try
             {
                 lock (m_lock)

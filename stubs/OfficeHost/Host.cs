@@ -37,6 +37,7 @@ namespace OfficeHost
         private bool m_ShutDown;
         private bool m_CommandBarRefreshPending;
         private bool m_Activated;
+        private Timer m_ModalWatch;
 
         public Host(string kind, string documentPath, string addInPath)
             : this(kind, documentPath, addInPath, null)
@@ -189,6 +190,10 @@ namespace OfficeHost
                 return;
             }
             m_Started = true;
+            // Mono keeps a connection busy until its response is closed, where .NET Framework frees
+            // it once the body is read to the end, as the add-ins do; so the two-connection limit
+            // per server is lifted here.
+            System.Net.ServicePointManager.DefaultConnectionLimit = 1000;
 
             CreateMainWindow();
             OpenDocument();
@@ -197,6 +202,9 @@ namespace OfficeHost
             {
                 m_AddInAssembly = Assembly.LoadFrom(m_AddInPath);
             }
+            // The add-in's own dependencies load from its folder whatever version is asked for, as
+            // its binding redirects would have them (e.g. System.Resources.Extensions for its icons).
+            AppDomain.CurrentDomain.AssemblyResolve += ResolveFromAddInFolder;
             m_Services = new HostServices(this);
             AddIn = CreateStartupObject(m_AddInAssembly, m_Services);
 
@@ -328,6 +336,7 @@ namespace OfficeHost
         /// </summary>
         public void Shutdown()
         {
+            m_ModalWatch.Dispose();
             RunShutdown();
             if (MainWindow != null && !MainWindow.IsDisposed)
             {
@@ -356,6 +365,23 @@ namespace OfficeHost
             if (entryPoint != null)
             {
                 entryPoint.OnShutdown();
+            }
+        }
+
+        /// <summary>
+        /// Mono leaves the other windows disabled when a modal window hides itself instead of
+        /// closing (as the browse dialog does); Windows enables them again. So while no modal
+        /// window shows, every open window is enabled.
+        /// </summary>
+        public void EnableForms()
+        {
+            List<Form> forms = System.Windows.Forms.Application.OpenForms.Cast<Form>().ToList();
+            if (!forms.Any(f => f.Modal && f.Visible))
+            {
+                foreach (Form form in forms)
+                {
+                    form.Enabled = true;
+                }
             }
         }
 
@@ -388,6 +414,10 @@ namespace OfficeHost
             form.Controls.Add(m_RibbonPanel);
 
             form.Activated += MainWindow_Activated;
+            m_ModalWatch = new Timer();
+            m_ModalWatch.Interval = 250;
+            m_ModalWatch.Tick += delegate { EnableForms(); };
+            m_ModalWatch.Start();
             // With no window manager (plain Xvfb) no window is ever activated: showing it counts as its activation.
             form.Shown += delegate
             {
@@ -478,6 +508,12 @@ namespace OfficeHost
         {
             PowerPoint.Application powerPoint = application as PowerPoint.Application;
             return powerPoint != null ? powerPoint.CommandBars : null;
+        }
+
+        private Assembly ResolveFromAddInFolder(object sender, ResolveEventArgs args)
+        {
+            string path = Path.Combine(Path.GetDirectoryName(m_AddInAssembly.Location), new AssemblyName(args.Name).Name + ".dll");
+            return File.Exists(path) ? Assembly.LoadFrom(path) : null;
         }
 
         private static object CreateStartupObject(Assembly assembly, HostServices services)
