@@ -745,14 +745,15 @@ namespace OfficeHost
                 m_Host = host;
             }
 
+            // As in Office, the controls are queried again after the add-in's call has returned.
             public void Invalidate()
             {
-                m_Host.InvalidateRibbon();
+                m_Host.MainWindow.BeginInvoke((Action)m_Host.InvalidateRibbon);
             }
 
             public void InvalidateControl(string ControlID)
             {
-                m_Host.InvalidateRibbonControl(ControlID);
+                m_Host.MainWindow.BeginInvoke((Action)(() => m_Host.InvalidateRibbonControl(ControlID)));
             }
         }
 

@@ -148,6 +148,7 @@ namespace Telnenix.Tests
             Submit(form);
             Assert.Equal(new[] { "This is the last folder. Please click OK to Confirm.", "Please enter Tajuk.", "Please enter Numbers only in Durasi Field.", "Record has been Saved Successfully." }, m_Ui.Messages);
             Assert.True(form.IsDisposed);
+            Application.DoEvents();
             Assert.False(m_Host.IsPressed("TelnenixSave"));
 
             DDMS.Document document = m_Ddms.Server.Documents.Last();
@@ -159,6 +160,116 @@ namespace Telnenix.Tests
             Assert.Equal("12", document["Durasi"]);
             Assert.Equal("Video", document["ContentType"]);
             Assert.Equal("100-1/1/1", document["Fail_common"]);
+        }
+        [Fact]
+        public void E5_TheServersRefusalOfASecondRecordOfTheSameNameIsShown()
+        {
+            for (int i = 0; i < 2; i++)
+            {
+                MetaData form = OpenForm();
+                Browse(form, tree => Office.Click(tree, "Pentadbiran", "100-1 PENTADBIRAN AM", "100-1/2 PERKHIDMATAN", "100-1/2/1 Fail Cuti Kakitangan"));
+                Choose(form, "Laporan");
+                Office.Field<TextBox>(form, "textBox189").Text = "Laporan Cuti 2026";
+                Office.Field<DateTimePicker>(form, "dateTimePicker25").Value = new DateTime(2026, 3, 5);
+                Office.Field<ComboBox>(form, "comboBox28").Text = "Melayu";
+                Submit(form);
+            }
+            Assert.Equal("Record has been Saved Successfully.", m_Ui.Messages[1]);
+            Assert.StartsWith("Unable to save the document to DDMS 2.0 Server: ", m_Ui.Messages[3]);
+            DDMS.Document document = m_Ddms.Server.Documents.Single(d => d.Name == "Laporan Cuti 2026.xlsx");
+            Assert.Equal("Melayu", document["Bahasa"]);
+            Assert.Equal("Ali bin Ahmad", document["Nama_Pewujud_common"]);
+        }
+
+        [Fact]
+        public void E6_CloseButtonAndTitleBarResetTheSaveState()
+        {
+            MetaData form = OpenForm();
+            Office.Field<Button>(form, "button1").PerformClick();
+            Application.DoEvents();
+            Assert.True(form.IsDisposed);
+            Assert.False(MyGlobals.MetaDataPane);
+            Assert.False(m_Host.IsPressed("TelnenixSave"));
+
+            form = OpenForm();
+            Assert.True(MyGlobals.MetaDataPane && m_Host.IsPressed("TelnenixSave"));
+            form.Close();
+            Application.DoEvents();
+            Assert.False(MyGlobals.MetaDataPane);
+            Assert.False(m_Host.IsPressed("TelnenixSave"));
+        }
+
+        [Theory]
+        [InlineData("Agenda Mesyuarat", "textBox303", "Please enter Tajuk.")]
+        [InlineData("Akta/Ordinan", "textBox295", "Please enter Akta/Ordinan.")]
+        [InlineData("Audio", "textBox284", "Please enter Tajuk.")]
+        [InlineData("Cabutan Keputusan Jemaah Menteri", "textBox276", "Please enter Tajuk Mesyuarat.")]
+        [InlineData("Carta", "textBox270", "Please enter Tajuk.")]
+        [InlineData("Dokumen Tender/ Sebut Harga", "textBox263", "Please enter Nama Tender/ Sebut Harga.")]
+        [InlineData("Emel", "textBox255", "Please enter Tajuk.")]
+        [InlineData("Emel Muatnaik", "textBox246", "Please enter Tajuk.")]
+        [InlineData("Faks", "textBox231", "Please enter Perkara / Tajuk.")]
+        [InlineData("Foto", "textBox221", "Please enter Tajuk.")]
+        [InlineData("Garis Panduan/Panduan", "textBox209", "Please enter Tajuk.")]
+        [InlineData("Kertas Jemaah Menteri", "textBox203", "Please enter Tajuk.")]
+        [InlineData("Kertas Kerja/Kertas Konsep", "textBox196", "Please enter Tajuk.")]
+        [InlineData("Laporan", "textBox189", "Please enter Tajuk.")]
+        [InlineData("Lukisan Teknikal", "textBox179", "Please enter Tajuk Lukisan.")]
+        [InlineData("Maklum Balas Mesyuarat", "textBox170", "Please enter Tajuk Mesyuarat.")]
+        [InlineData("Memo", "textBox165", "Please enter Tajuk.")]
+        [InlineData("Minit Bebas", "textBox152", "Please enter Tajuk.")]
+        [InlineData("Minit Ceraian", "textBox143", "Please enter Tajuk.")]
+        [InlineData("Minit Mesyuarat", "textBox132", "Please enter Tajuk Mesyuarat.")]
+        [InlineData("Nota Jemaah Menteri", "textBox125", "Please enter Tajuk.")]
+        [InlineData("Nota Mesyuarat/Perbincangan", "textBox118", "Please enter Tajuk Mesyuarat / Perbincangan.")]
+        [InlineData("Pekeliling", "textBox112", "Please enter Tajuk Pekeliling.")]
+        [InlineData("Perjanjian/Memorandum", "textBox105", "Please enter Tajuk.")]
+        [InlineData("Piawaian/Standard", "textBox95", "Please enter Tajuk.")]
+        [InlineData("Poster", "textBox87", "Please enter Tajuk.")]
+        [InlineData("Prosiding", "textBox78", "Please enter Tajuk.")]
+        [InlineData("Siaran Akhbar", "textBox66", "Please enter Tajuk.")]
+        [InlineData("Sijil", "textBox57", "Please enter Tajuk.")]
+        [InlineData("Slaid Pembentangan", "textBox51", "Please enter Tajuk.")]
+        [InlineData("Surat Menyurat", "textBox44", "Please enter Tajuk.")]
+        [InlineData("Teks Ucapan", "textBox32", "Please enter Tajuk.")]
+        [InlineData("Terbitan", "textBox23", "Please enter Tajuk.")]
+        [InlineData("Video", "textBox73", "Please enter Tajuk.")]
+        [InlineData("Borang", "textBox7", "Please enter Tajuk.")]
+        [InlineData("Jadual", "textBox2", "Please enter Tajuk.")]
+        public void EachRecordTypeRefusesAnEmptyTitleAndUploadsNothing(string recordType, string titleBox, string message)
+        {
+            MetaData form = OpenForm();
+            MyGlobals.fldr_text = Pekeliling;
+            Office.Field<Panel>(form, "fdrpanel").Refresh();
+            Choose(form, recordType);
+            TextBox title = Office.Field<TextBox>(form, titleBox);
+            Assert.Equal("Laporan Kewangan", title.Text);
+            title.Text = " ";
+            int documents = m_Ddms.Server.Documents.Count;
+            Submit(form);
+            Assert.Equal(new[] { message }, m_Ui.Messages);
+            Assert.Equal(documents, m_Ddms.Server.Documents.Count);
+            Assert.False(form.IsDisposed);
+        }
+
+        [Theory]
+        [InlineData("Video", "textBox76", "Please enter Numbers only in Durasi Field.")]
+        [InlineData("Pekeliling", "textBox110", "Please enter Numbers only in Jumlah Mukasurat Field.")]
+        [InlineData("Cabutan Keputusan Jemaah Menteri", "textBox277", "Please enter Numbers only in Jumlah Mukasurat Field.")]
+        [InlineData("Audio", "textBox287", "Please enter Numbers only in Durasi Field.")]
+        [InlineData("Akta/Ordinan", "textBox296", "Please enter Numbers only in Tahun Akta / Ordinan Field")]
+        public void NumberFieldsRefuseOtherCharacters(string recordType, string numberBox, string message)
+        {
+            MetaData form = OpenForm();
+            MyGlobals.fldr_text = Pekeliling;
+            Office.Field<Panel>(form, "fdrpanel").Refresh();
+            Choose(form, recordType);
+            Office.Field<ComboBox>(form, "comboBox25").Text = "Pekeliling Am";
+            Office.Field<TextBox>(form, "textBox111").Text = "1/2026";
+            Office.Field<DateTimePicker>(form, "dateTimePicker38").Value = new DateTime(2026, 3, 5);
+            Office.Field<TextBox>(form, numberBox).Text = "12a";
+            Submit(form);
+            Assert.Equal(new[] { message }, m_Ui.Messages);
         }
     }
 }
