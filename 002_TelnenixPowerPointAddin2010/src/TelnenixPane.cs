@@ -131,9 +131,13 @@ namespace Telnenix_PowerPointAddin_2010
             }
         }
 
+        /// <summary>
+        /// As on Windows, the view is filled after the caller of Show has returned: the ribbon's
+        /// handler gives the pane its application only after showing it.
+        /// </summary>
         private void TelnenixPane_Shown(object sender, EventArgs e)
         {
-            OnWindowActivate();
+            BeginInvoke((MethodInvoker)OnWindowActivate);
         }
 
         /// <summary>

@@ -393,7 +393,6 @@ namespace Telnenix_WordAddIn_2010
         private System.Windows.Forms.Label label584;
         public System.Windows.Forms.TextBox textBox303;
         private System.Windows.Forms.Button button2;
-        private System.Windows.Forms.Button button1;
 
         protected override void Dispose(bool disposing)
         {
@@ -711,7 +710,6 @@ namespace Telnenix_WordAddIn_2010
             this.label584 = new System.Windows.Forms.Label();
             this.textBox303 = new System.Windows.Forms.TextBox();
             this.button2 = new System.Windows.Forms.Button();
-            this.button1 = new System.Windows.Forms.Button();
             this.fdrpanel.SuspendLayout();
             this.Matadatapanel.SuspendLayout();
             this.panel1.SuspendLayout();
@@ -3468,14 +3466,6 @@ namespace Telnenix_WordAddIn_2010
             this.button2.Text = "Submit";
             this.button2.Visible = false;
             // 
-            // button1
-            // 
-            this.button1.Location = new System.Drawing.Point(803, 655);
-            this.button1.Name = "button1";
-            this.button1.Size = new System.Drawing.Size(85, 25);
-            this.button1.TabIndex = 42;
-            this.button1.Text = "Close";
-            // 
             // MetaData
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
@@ -3523,7 +3513,6 @@ namespace Telnenix_WordAddIn_2010
             this.Controls.Add(this.panel34);
             this.Controls.Add(this.panel35);
             this.Controls.Add(this.button2);
-            this.Controls.Add(this.button1);
             this.Name = "MetaData";
             this.Text = "DDMS 2.0 Metadata";
             this.fdrpanel.ResumeLayout(false);
