@@ -131,26 +131,8 @@ namespace Microsoft.Office.Core
 
         public CommandBarControl Add(object Type, object Id, object Parameter, object Before, object Temporary)
         {
-            CommandBarControl control;
-            if (Type == null || Type is System.Reflection.Missing || Convert.ToInt32(Type) == (int)MsoControlType.msoControlButton)
-            {
-                control = new CommandBarButton();
-            }
-            else
-            {
-                control = new CommandBarControl();
-            }
-            if (Parameter != null && !(Parameter is System.Reflection.Missing))
-            {
-                control.Parameter = Parameter.ToString();
-            }
-
-            int index = m_Controls.Count;
-            if (Before is int && (int)Before >= 1 && (int)Before <= m_Controls.Count)
-            {
-                index = (int)Before - 1;
-            }
-            m_Controls.Insert(index, control);
+            CommandBarControl control = new CommandBarButton();
+            m_Controls.Add(control);
             Action<CommandBarControl> handler = ControlAdded;
             if (handler != null)
             {
@@ -178,12 +160,6 @@ namespace Microsoft.Office.Core
         }
 
         public string Caption { get; set; }
-
-        public string Tag { get; set; }
-
-        public string TooltipText { get; set; }
-
-        public string Parameter { get; set; }
 
         public bool Visible { get; set; }
     }

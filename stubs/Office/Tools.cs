@@ -32,23 +32,16 @@ namespace Microsoft.Office.Tools
 
     public class CustomTaskPaneCollection : IDisposable
     {
-        public bool IsInitializing { get; private set; }
-
-        public bool IsDisposed { get; private set; }
-
         public void BeginInit()
         {
-            IsInitializing = true;
         }
 
         public void EndInit()
         {
-            IsInitializing = false;
         }
 
         public void Dispose()
         {
-            IsDisposed = true;
         }
     }
 

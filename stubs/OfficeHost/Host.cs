@@ -256,13 +256,13 @@ namespace OfficeHost
             return FindItem(id).View;
         }
 
-        /// <summary>Clicks the first command-bar button whose caption or tag is the given text.</summary>
-        public void ClickCommandBar(string captionOrTag)
+        /// <summary>Clicks the first command-bar button with that caption.</summary>
+        public void ClickCommandBar(string caption)
         {
-            CommandBarButton button = CommandBarButtons.FirstOrDefault(b => b.Caption == captionOrTag || b.Tag == captionOrTag);
+            CommandBarButton button = CommandBarButtons.FirstOrDefault(b => b.Caption == caption);
             if (button == null)
             {
-                throw new ArgumentException("No command-bar button '" + captionOrTag + "'.", "captionOrTag");
+                throw new ArgumentException("No command-bar button '" + caption + "'.", "caption");
             }
             button.Execute();
         }
@@ -319,7 +319,6 @@ namespace OfficeHost
                         continue;
                     }
                     ToolStripButton item = new ToolStripButton(button.Caption ?? "");
-                    item.ToolTipText = button.TooltipText;
                     item.Visible = button.Visible;
                     item.Tag = button;
                     item.Click += delegate { button.Execute(); };
@@ -581,15 +580,12 @@ namespace OfficeHost
                 }
 
                 RibbonItem item = new RibbonItem();
-                item.Id = Attr(element, "id") ?? Attr(element, "idMso") ?? ("control" + order);
+                item.Id = Attr(element, "id");
                 item.Order = order++;
                 item.IsToggle = kind == "toggleButton";
                 item.Label = Attr(element, "label") ?? item.Id;
                 item.OnAction = Attr(element, "onAction");
                 item.GetPressed = Attr(element, "getPressed");
-                item.GetEnabled = Attr(element, "getEnabled");
-                item.GetLabel = Attr(element, "getLabel");
-                item.GetVisible = Attr(element, "getVisible");
                 item.Control = new RibbonControlInfo(item.Id, Attr(element, "tag"), Application);
 
                 string id = item.Id;
@@ -613,8 +609,6 @@ namespace OfficeHost
                 item.View.Text = item.Label;
                 item.View.AutoSize = true;
                 item.View.MinimumSize = new Size(0, 26);
-                item.View.Enabled = Attr(element, "enabled") != "false";
-                item.View.Visible = Attr(element, "visible") != "false";
                 m_RibbonItems[item.Id] = item;
                 m_RibbonPanel.Controls.Add(item.View);
             }
@@ -630,18 +624,6 @@ namespace OfficeHost
 
         private void Query(RibbonItem item)
         {
-            if (item.GetLabel != null)
-            {
-                item.View.Text = Convert.ToString(Call(item.GetLabel, item.Control));
-            }
-            if (item.GetEnabled != null)
-            {
-                item.View.Enabled = Convert.ToBoolean(Call(item.GetEnabled, item.Control));
-            }
-            if (item.GetVisible != null)
-            {
-                item.View.Visible = Convert.ToBoolean(Call(item.GetVisible, item.Control));
-            }
             if (item.IsToggle && item.GetPressed != null)
             {
                 item.CheckBox.Checked = Convert.ToBoolean(Call(item.GetPressed, item.Control));
@@ -699,9 +681,6 @@ namespace OfficeHost
             public string Label;
             public string OnAction;
             public string GetPressed;
-            public string GetEnabled;
-            public string GetLabel;
-            public string GetVisible;
             public IRibbonControl Control;
             public Control View;
             public CheckBox CheckBox;
