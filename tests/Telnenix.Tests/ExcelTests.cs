@@ -39,24 +39,6 @@ namespace Telnenix.Tests
             return Office.OpenForm<MetaData>();
         }
 
-        /// <summary>
-        /// Opens the browse dialog from the form's folder button, clicks the given nodes, and
-        /// returns the folder box's text after the form repaints.
-        /// </summary>
-        private string Browse(MetaData form, Action<Form> inDialog)
-        {
-            m_Ui.OnDialog = inDialog;
-            form.fdrButton.PerformClick();
-            m_Host.EnableForms();
-            Office.Field<Panel>(form, "fdrpanel").Refresh();
-            return form.fdrtextBox.Text;
-        }
-
-        private void Choose(MetaData form, string recordType)
-        {
-            Office.Field<ComboBox>(form, "FdrcomboBox").SelectedItem = recordType;
-        }
-
         private void Submit(MetaData form)
         {
             Office.Field<Button>(form, "button2").PerformClick();
@@ -75,7 +57,7 @@ namespace Telnenix.Tests
         public void E2_BrowseExpandsCategoriesAndTakesAnOpenFinalFolder()
         {
             MetaData form = OpenForm();
-            string box = Browse(form, tree =>
+            string box = Office.Browse(m_Host, m_Ui, form, tree =>
             {
                 Office.Click(tree, "Pentadbiran");
                 System.Windows.Forms.TreeView view = Office.Field<System.Windows.Forms.TreeView>(tree, "treeView2");
@@ -93,8 +75,8 @@ namespace Telnenix.Tests
         public void E3_SearchListsMatchingFinalFoldersAndCancelReloadsTheTree()
         {
             MetaData form = OpenForm();
-            string treeBox = Browse(form, tree => Office.Click(tree, "Kewangan. Akaun", "200-1 BELANJAWAN", "200-1/1 BELANJAWAN TAHUNAN", "200-1/1.2 Fail Belanjawan Mengurus"));
-            string searchBox = Browse(form, tree =>
+            string treeBox = Office.Browse(m_Host, m_Ui, form, tree => Office.Click(tree, "Kewangan. Akaun", "200-1 BELANJAWAN", "200-1/1 BELANJAWAN TAHUNAN", "200-1/1.2 Fail Belanjawan Mengurus"));
+            string searchBox = Office.Browse(m_Host, m_Ui, form, tree =>
             {
                 System.Windows.Forms.TreeView view = Office.Field<System.Windows.Forms.TreeView>(tree, "treeView2");
                 TextBox keyword = Office.Field<TextBox>(tree, "textBox1");
@@ -119,13 +101,13 @@ namespace Telnenix.Tests
         {
             MetaData form = OpenForm();
             ComboBox type = Office.Field<ComboBox>(form, "FdrcomboBox");
-            Choose(form, "Laporan");
+            Office.Choose(form, "Laporan");
             Assert.Equal(new[] { "Please Select Folder Path" }, m_Ui.Messages);
             Assert.Equal(0, type.SelectedIndex);
             Assert.False(Office.Field<Panel>(form, "panel22").Visible);
 
-            Browse(form, tree => Office.Click(tree, "Kewangan. Akaun", "200-1 BELANJAWAN", "200-1/1 BELANJAWAN TAHUNAN", "200-1/1.2 Fail Belanjawan Mengurus"));
-            Choose(form, "Laporan");
+            Office.Browse(m_Host, m_Ui, form, tree => Office.Click(tree, "Kewangan. Akaun", "200-1 BELANJAWAN", "200-1/1 BELANJAWAN TAHUNAN", "200-1/1.2 Fail Belanjawan Mengurus"));
+            Office.Choose(form, "Laporan");
             Assert.True(Office.Field<Panel>(form, "panel22").Visible);
             Assert.Equal("200-1/1.2", Office.Field<TextBox>(form, "textBox194").Text);
             Assert.Equal("Ali bin Ahmad", Office.Field<TextBox>(form, "textBox193").Text);
@@ -137,8 +119,8 @@ namespace Telnenix.Tests
         public void E5_SubmitChecksTheFieldsThenFilesTheWorkbookWithItsMetadata()
         {
             MetaData form = OpenForm();
-            Browse(form, tree => Office.Click(tree, "Pentadbiran", "100-1 PENTADBIRAN AM", "100-1/1 DASAR DAN PEKELILING", "100-1/1/1 Fail Pekeliling Am"));
-            Choose(form, "Video");
+            Office.Browse(m_Host, m_Ui, form, tree => Office.Click(tree, "Pentadbiran", "100-1 PENTADBIRAN AM", "100-1/1 DASAR DAN PEKELILING", "100-1/1/1 Fail Pekeliling Am"));
+            Office.Choose(form, "Video");
             Office.Field<TextBox>(form, "textBox73").Text = "";
             Submit(form);
             Office.Field<TextBox>(form, "textBox73").Text = "Rakaman: Mesyuarat, Bil 1";
@@ -167,8 +149,8 @@ namespace Telnenix.Tests
             for (int i = 0; i < 2; i++)
             {
                 MetaData form = OpenForm();
-                Browse(form, tree => Office.Click(tree, "Pentadbiran", "100-1 PENTADBIRAN AM", "100-1/2 PERKHIDMATAN", "100-1/2/1 Fail Cuti Kakitangan"));
-                Choose(form, "Laporan");
+                Office.Browse(m_Host, m_Ui, form, tree => Office.Click(tree, "Pentadbiran", "100-1 PENTADBIRAN AM", "100-1/2 PERKHIDMATAN", "100-1/2/1 Fail Cuti Kakitangan"));
+                Office.Choose(form, "Laporan");
                 Office.Field<TextBox>(form, "textBox189").Text = "Laporan Cuti 2026";
                 Office.Field<DateTimePicker>(form, "dateTimePicker25").Value = new DateTime(2026, 3, 5);
                 Office.Field<ComboBox>(form, "comboBox28").Text = "Melayu";
@@ -241,7 +223,7 @@ namespace Telnenix.Tests
             MetaData form = OpenForm();
             MyGlobals.fldr_text = Pekeliling;
             Office.Field<Panel>(form, "fdrpanel").Refresh();
-            Choose(form, recordType);
+            Office.Choose(form, recordType);
             TextBox title = Office.Field<TextBox>(form, titleBox);
             Assert.Equal("Laporan Kewangan", title.Text);
             title.Text = " ";
@@ -263,7 +245,7 @@ namespace Telnenix.Tests
             MetaData form = OpenForm();
             MyGlobals.fldr_text = Pekeliling;
             Office.Field<Panel>(form, "fdrpanel").Refresh();
-            Choose(form, recordType);
+            Office.Choose(form, recordType);
             Office.Field<ComboBox>(form, "comboBox25").Text = "Pekeliling Am";
             Office.Field<TextBox>(form, "textBox111").Text = "1/2026";
             Office.Field<DateTimePicker>(form, "dateTimePicker38").Value = new DateTime(2026, 3, 5);

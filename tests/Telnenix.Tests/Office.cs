@@ -131,6 +131,24 @@ namespace Telnenix.Tests
             }
         }
 
+        /// <summary>
+        /// Opens a metadata form's browse dialog from its folder button, hands the dialog to
+        /// inDialog, and returns the folder box's text after the form repaints.
+        /// </summary>
+        public static string Browse(OfficeHost.Host host, Ui ui, Form form, Action<Form> inDialog)
+        {
+            ui.OnDialog = inDialog;
+            Field<Button>(form, "fdrButton").PerformClick();
+            host.EnableForms();
+            Field<Panel>(form, "fdrpanel").Refresh();
+            return Field<TextBox>(form, "fdrtextBox").Text;
+        }
+
+        public static void Choose(Form form, string recordType)
+        {
+            Field<ComboBox>(form, "FdrcomboBox").SelectedItem = recordType;
+        }
+
         public static List<string> Texts(TreeNodeCollection nodes)
         {
             return nodes.Cast<TreeNode>().Select(n => n.Text).ToList();

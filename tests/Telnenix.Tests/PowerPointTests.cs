@@ -74,20 +74,6 @@ namespace Telnenix.Tests
             return Office.OpenForm<MetaData>();
         }
 
-        private string Browse(MetaData form, Action<Form> inDialog)
-        {
-            m_Ui.OnDialog = inDialog;
-            form.fdrButton.PerformClick();
-            m_Host.EnableForms();
-            Office.Field<Panel>(form, "fdrpanel").Refresh();
-            return form.fdrtextBox.Text;
-        }
-
-        private void Choose(MetaData form, string recordType)
-        {
-            Office.Field<ComboBox>(form, "FdrcomboBox").SelectedItem = recordType;
-        }
-
         /// <summary>
         /// Runs the action in a new PowerPoint stand-in whose settings point at a port where nothing
         /// listens, before anyone has asked the server for the user's name; then points the
@@ -197,7 +183,7 @@ namespace Telnenix.Tests
                 MetaData form = OpenForm();
                 MyGlobals.fldr_text = "/Pentadbiran/100-1_/100-1_1_/100-1_1_1_";
                 Office.Field<Panel>(form, "fdrpanel").Refresh();
-                Choose(form, "Slaid Pembentangan");
+                Office.Choose(form, "Slaid Pembentangan");
                 Assert.Equal("", Office.Field<TextBox>(form, "textBox54").Text);
                 form.Close();
                 Application.DoEvents();
@@ -210,13 +196,13 @@ namespace Telnenix.Tests
         public void P4_ARecordTypeNeedsAFolderThenShowsItsPanelFilled()
         {
             MetaData form = OpenForm();
-            Choose(form, "Kertas Kerja/Kertas Konsep");
+            Office.Choose(form, "Kertas Kerja/Kertas Konsep");
             Assert.Equal(new[] { "Please Select Folder Path" }, m_Ui.Messages);
             Assert.Equal(0, Office.Field<ComboBox>(form, "FdrcomboBox").SelectedIndex);
             Assert.False(Office.Field<Panel>(form, "panel23").Visible);
 
-            Browse(form, tree => Office.Click(tree, "Pentadbiran", "100-1 PENTADBIRAN AM", "100-1/2 PERKHIDMATAN", "100-1/2/1 Fail Cuti Kakitangan"));
-            Choose(form, "Kertas Kerja/Kertas Konsep");
+            Office.Browse(m_Host, m_Ui, form, tree => Office.Click(tree, "Pentadbiran", "100-1 PENTADBIRAN AM", "100-1/2 PERKHIDMATAN", "100-1/2/1 Fail Cuti Kakitangan"));
+            Office.Choose(form, "Kertas Kerja/Kertas Konsep");
             Assert.True(Office.Field<Panel>(form, "panel23").Visible);
             Assert.Equal("100-1/2/1", Office.Field<TextBox>(form, "textBox201").Text);
             Assert.Equal("Ali bin Ahmad", Office.Field<TextBox>(form, "textBox200").Text);
@@ -228,8 +214,8 @@ namespace Telnenix.Tests
         public void P5_BrowseAndSearchPutTheSameFinalFolderInTheBox()
         {
             MetaData form = OpenForm();
-            string treeBox = Browse(form, tree => Office.Click(tree, "Pentadbiran", "100-1 PENTADBIRAN AM", "100-1/1 DASAR DAN PEKELILING", "100-1/1/2 JLD1 Fail Mesyuarat"));
-            string searchBox = Browse(form, tree =>
+            string treeBox = Office.Browse(m_Host, m_Ui, form, tree => Office.Click(tree, "Pentadbiran", "100-1 PENTADBIRAN AM", "100-1/1 DASAR DAN PEKELILING", "100-1/1/2 JLD1 Fail Mesyuarat"));
+            string searchBox = Office.Browse(m_Host, m_Ui, form, tree =>
             {
                 Office.Field<TextBox>(tree, "textBox1").Text = "mesyuarat";
                 Office.Call(tree, "Search_Click", null, EventArgs.Empty);

@@ -42,15 +42,6 @@ namespace Telnenix.Tests
             return Office.OpenForm<MetaData>();
         }
 
-        private string Browse(MetaData form, Action<Form> inDialog)
-        {
-            m_Ui.OnDialog = inDialog;
-            form.fdrButton.PerformClick();
-            m_Host.EnableForms();
-            Office.Field<Panel>(form, "fdrpanel").Refresh();
-            return form.fdrtextBox.Text;
-        }
-
         private static void Search(Form tree, string keyword)
         {
             Office.Field<TextBox>(tree, "textBox1").Text = keyword;
@@ -87,7 +78,7 @@ namespace Telnenix.Tests
             Assert.False(Office.Field<Panel>(form, "panel13").Visible);
             Assert.False(Office.Field<Panel>(form, "panel5").Visible);
 
-            Browse(form, tree => Office.Click(tree, "Pentadbiran", "100-1 PENTADBIRAN AM", "100-1/2 PERKHIDMATAN", "100-1/2/1 Fail Cuti Kakitangan"));
+            Office.Browse(m_Host, m_Ui, form, tree => Office.Click(tree, "Pentadbiran", "100-1 PENTADBIRAN AM", "100-1/2 PERKHIDMATAN", "100-1/2/1 Fail Cuti Kakitangan"));
             type.SelectedItem = "Pekeliling";
             Assert.True(Office.Field<Panel>(form, "panel13").Visible);
             Assert.Equal("100-1/2/1", Office.Field<TextBox>(form, "textBox117").Text);
@@ -100,8 +91,8 @@ namespace Telnenix.Tests
         public void W3_BrowseAndSearchPutTheSameJldFolderInTheBox()
         {
             MetaData form = OpenForm();
-            string treeBox = Browse(form, tree => Office.Click(tree, "Pentadbiran", "100-1 PENTADBIRAN AM", "100-1/1 DASAR DAN PEKELILING", "100-1/1/2 JLD1 Fail Mesyuarat"));
-            string searchBox = Browse(form, tree =>
+            string treeBox = Office.Browse(m_Host, m_Ui, form, tree => Office.Click(tree, "Pentadbiran", "100-1 PENTADBIRAN AM", "100-1/1 DASAR DAN PEKELILING", "100-1/1/2 JLD1 Fail Mesyuarat"));
+            string searchBox = Office.Browse(m_Host, m_Ui, form, tree =>
             {
                 System.Windows.Forms.TreeView view = Office.Field<System.Windows.Forms.TreeView>(tree, "treeView2");
                 Search(tree, "");
