@@ -23,9 +23,16 @@ namespace Microsoft.Office.Interop.Excel
     {
         private string m_FullName;
 
+        // The workbook as Excel holds it in memory: the file's bytes when it was opened.
+        private byte[] m_Bytes = new byte[0];
+
         public Workbook(string fullName)
         {
             m_FullName = fullName;
+            if (!string.IsNullOrEmpty(fullName) && File.Exists(fullName))
+            {
+                m_Bytes = File.ReadAllBytes(fullName);
+            }
         }
 
         public string Name
@@ -39,7 +46,7 @@ namespace Microsoft.Office.Interop.Excel
         }
 
         /// <summary>
-        /// Writes the workbook's current bytes to Filename (creating its folder if needed); the workbook then
+        /// Writes the workbook's bytes held since it was opened to Filename (creating its folder if needed); the workbook then
         /// has that name, as after a real Save As. Backslashes in Filename are taken as separators.
         /// </summary>
         public void SaveAs(object Filename, object FileFormat, object Password, object WriteResPassword,
@@ -57,12 +64,7 @@ namespace Microsoft.Office.Interop.Excel
                 Directory.CreateDirectory(folder);
             }
 
-            byte[] bytes = new byte[0];
-            if (!string.IsNullOrEmpty(m_FullName) && File.Exists(m_FullName))
-            {
-                bytes = File.ReadAllBytes(m_FullName);
-            }
-            File.WriteAllBytes(target, bytes);
+            File.WriteAllBytes(target, m_Bytes);
             m_FullName = target;
         }
     }
