@@ -41,12 +41,11 @@ namespace EvnoRel
                     // destination.
                     MessageBox.Show(this, "Please Select Folder Path");
                     fdrtextBox.Focus();
-                    setindex = true;
+                    setindex = FdrcomboBox.SelectedIndex != 0;
                     // setindex must be true before this assignment. Changing SelectedIndex raises
                     // SelectedIndexChanged at once, and if that event reaches this handler the
                     // flag has to be set already. If the list already sits at index 0, no event is
-                    // raised and the flag stays set. The next call of this handler then only
-                    // clears it and does nothing else.
+                    // raised, so the flag is left clear and the next choice runs the full handler.
                     FdrcomboBox.SelectedIndex = 0;
                 }
                 else
@@ -71,18 +70,17 @@ namespace EvnoRel
                      String[] usernam=usrnam.Split('@');
                     String importPresetSelected = "";
 
-                    // Any failure in this block is swallowed and usernamestrin keeps the empty
-                    // array it started with. That covers no connection, rejected credentials, a
-                    // reply that is not a JSON object, or a data member that is not an array. The
-                    // user sees no message, and each storage list then shows only its "Select"
-                    // entry.
+                    // Any failure in this block is shown to the user and usernamestrin keeps the
+                    // empty array it started with. That covers no connection, rejected credentials,
+                    // a reply that is not a JSON object, or a data member that is not an array.
+                    // Each storage list then shows only its "Select" entry.
                     try
                     {
                         // MyGlobals.wed_addrs is joined to "s/api/..." with no separator in
                         // between, so it has to end with '/'. The request goes out for every
                         // document type, including those whose panel has no storage list, and
                         // again on every selection.
-                        HttpWebRequest requestPreviewTemp = (HttpWebRequest)WebRequest.Create(MyGlobals.wed_addrs + "s/api/tempatpenyimpanan?userName=" + MyGlobals.usr_name);
+                        HttpWebRequest requestPreviewTemp = (HttpWebRequest)WebRequest.Create(MyGlobals.wed_addrs + "s/api/tempatpenyimpanan?userName=" + Uri.EscapeDataString(MyGlobals.usr_name));
 
                         requestPreviewTemp.Credentials = new NetworkCredential(MyGlobals.usr_name, MyGlobals.password);
                         // GetResponse is synchronous and this handler runs on the UI thread. The
@@ -92,17 +90,18 @@ namespace EvnoRel
                         Stream dataStreamTemp = responsePreviewTemp.GetResponseStream();
                         var readerTemp = new StreamReader(dataStreamTemp);
                         string jsonTemp = readerTemp.ReadToEnd();
+                        responsePreviewTemp.Close();
 
                         JObject o2Temp = JObject.Parse(jsonTemp);
                         // The reply must be a JSON object whose data member is an array of
                         // strings. If data is absent, SelectToken returns null and usernamestrin
-                        // becomes null, not empty. If data is some other kind of token, the cast
+                        // keeps the empty array. If data is some other kind of token, the cast
                         // throws and the catch keeps the empty array.
-                        usernamestrin = (JArray)o2Temp.SelectToken("data");
+                        usernamestrin = (JArray)o2Temp.SelectToken("data") ?? usernamestrin;
                     }
-                    catch
+                    catch (Exception ex)
                     {
-                       
+                        MessageBox.Show(this, ex.Message);
                     }
 
                     // Called only while the cached full name is null or empty, so it runs on every
@@ -251,8 +250,7 @@ namespace EvnoRel
                             // Each element of data must be a JSON string. A number or an object
                             // element makes a cast in this loop throw, and this loop sits outside
                             // the try above. A JSON null element reaches Items.Add as null, which
-                            // throws. A null usernamestrin, from a reply without data, throws as
-                            // soon as the loop starts.
+                            // throws.
                             foreach (JValue tt in usernamestrin)
                             {
                                 comboBox39.Items.Add((string)tt.Value);
@@ -321,8 +319,7 @@ namespace EvnoRel
                             textBox284.Text = Path.GetFileNameWithoutExtension(m_ExcelApplication.ActiveWorkbook.Name);
 
 
-                            // The elements must be JSON strings, as for the other lists, and a
-                            // null usernamestrin makes this loop throw.
+                            // The elements must be JSON strings, as for the other lists.
                             foreach (JValue tt in usernamestrin)
                             {
                                 comboBox37.Items.Add((string)tt.Value);
@@ -449,6 +446,7 @@ namespace EvnoRel
                         // folder textBox269, full name textBox268, title textBox263, storage list
                         // comboBox34.
                         button2.Visible = true;
+                        panel35.Visible = false;
                         panel34.Visible = false;
                         panel33.Visible = false;
                         panel32.Visible = false;
@@ -500,8 +498,7 @@ namespace EvnoRel
                             textBox263.Text = Path.GetFileNameWithoutExtension(m_ExcelApplication.ActiveWorkbook.Name);
 
 
-                            // Same element rule as the other lists: JSON strings only, and a
-                            // non-null usernamestrin is required.
+                            // Same element rule as the other lists: JSON strings only.
                             foreach (JValue tt in usernamestrin)
                             {
                                 comboBox34.Items.Add((string)tt.Value);
@@ -742,7 +739,7 @@ namespace EvnoRel
                             textBox221.Text = Path.GetFileNameWithoutExtension(m_ExcelApplication.ActiveWorkbook.Name);
 
 
-                            // Elements must be JSON strings, and a null usernamestrin throws here.
+                            // Elements must be JSON strings.
                             foreach (JValue tt in usernamestrin)
                             {
                                 comboBox32.Items.Add((string)tt.Value);
@@ -810,7 +807,7 @@ namespace EvnoRel
                             textBox209.Text = Path.GetFileNameWithoutExtension(m_ExcelApplication.ActiveWorkbook.Name);
 
 
-                            // Elements must be JSON strings, and a null usernamestrin throws here.
+                            // Elements must be JSON strings.
                             foreach (JValue tt in usernamestrin)
                             {
                                 comboBox31.Items.Add((string)tt.Value);
@@ -878,7 +875,7 @@ namespace EvnoRel
                             textBox203.Text = Path.GetFileNameWithoutExtension(m_ExcelApplication.ActiveWorkbook.Name);
 
 
-                            // Elements must be JSON strings, and a null usernamestrin throws here.
+                            // Elements must be JSON strings.
                             foreach (JValue tt in usernamestrin)
                             {
                                 comboBox30.Items.Add((string)tt.Value);
@@ -946,7 +943,7 @@ namespace EvnoRel
                             textBox196.Text = Path.GetFileNameWithoutExtension(m_ExcelApplication.ActiveWorkbook.Name);
 
 
-                            // Elements must be JSON strings, and a null usernamestrin throws here.
+                            // Elements must be JSON strings.
                             foreach (JValue tt in usernamestrin)
                             {
                                 comboBox29.Items.Add((string)tt.Value);
@@ -1014,7 +1011,7 @@ namespace EvnoRel
                             textBox189.Text = Path.GetFileNameWithoutExtension(m_ExcelApplication.ActiveWorkbook.Name);
 
 
-                            // Elements must be JSON strings, and a null usernamestrin throws here.
+                            // Elements must be JSON strings.
                             foreach (JValue tt in usernamestrin)
                             {
                                 comboBox27.Items.Add((string)tt.Value);
@@ -1539,7 +1536,7 @@ namespace EvnoRel
                             textBox112.Text = Path.GetFileNameWithoutExtension(m_ExcelApplication.ActiveWorkbook.Name);
 
 
-                            // Elements must be JSON strings, and a null usernamestrin throws here.
+                            // Elements must be JSON strings.
                             foreach (JValue tt in usernamestrin)
                             {
                                 comboBox24.Items.Add((string)tt.Value);
@@ -1607,7 +1604,7 @@ namespace EvnoRel
                             textBox105.Text = Path.GetFileNameWithoutExtension(m_ExcelApplication.ActiveWorkbook.Name);
 
 
-                            // Elements must be JSON strings, and a null usernamestrin throws here.
+                            // Elements must be JSON strings.
                             foreach (JValue tt in usernamestrin)
                             {
                                 comboBox22.Items.Add((string)tt.Value);
@@ -1675,7 +1672,7 @@ namespace EvnoRel
                             textBox95.Text = Path.GetFileNameWithoutExtension(m_ExcelApplication.ActiveWorkbook.Name);
 
 
-                            // Elements must be JSON strings, and a null usernamestrin throws here.
+                            // Elements must be JSON strings.
                             foreach (JValue tt in usernamestrin)
                             {
                                 comboBox20.Items.Add((string)tt.Value);
@@ -1743,7 +1740,7 @@ namespace EvnoRel
                             textBox87.Text = Path.GetFileNameWithoutExtension(m_ExcelApplication.ActiveWorkbook.Name);
 
 
-                            // Elements must be JSON strings, and a null usernamestrin throws here.
+                            // Elements must be JSON strings.
                             foreach (JValue tt in usernamestrin)
                             {
                                 comboBox18.Items.Add((string)tt.Value);
@@ -1921,7 +1918,7 @@ namespace EvnoRel
                             textBox57.Text = Path.GetFileNameWithoutExtension(m_ExcelApplication.ActiveWorkbook.Name);
 
 
-                            // Elements must be JSON strings, and a null usernamestrin throws here.
+                            // Elements must be JSON strings.
                             foreach (JValue tt in usernamestrin)
                             {
                                 comboBox14.Items.Add((string)tt.Value);
@@ -2160,7 +2157,7 @@ namespace EvnoRel
                             textBox23.Text = Path.GetFileNameWithoutExtension(m_ExcelApplication.ActiveWorkbook.Name);
 
 
-                            // Elements must be JSON strings, and a null usernamestrin throws here.
+                            // Elements must be JSON strings.
                             foreach (JValue tt in usernamestrin)
                             {
                                 comboBox2.Items.Add((string)tt.Value);
@@ -2230,7 +2227,7 @@ namespace EvnoRel
                             textBox73.Text = Path.GetFileNameWithoutExtension(m_ExcelApplication.ActiveWorkbook.Name);
 
 
-                            // Elements must be JSON strings, and a null usernamestrin throws here.
+                            // Elements must be JSON strings.
                             foreach (JValue tt in usernamestrin)
                             {
                                 comboBox6.Items.Add((string)tt.Value);

@@ -113,6 +113,7 @@ namespace EvnoRel
             Stream strm1 = httpes1.GetResponseStream();
             StreamReader srm1 = new StreamReader(strm1);
             string str1 = srm1.ReadToEnd();
+            httpes1.Close();
             Newtonsoft.Json.Linq.JToken jo = Newtonsoft.Json.Linq.JObject.Parse(str1);
             Newtonsoft.Json.Linq.JArray array = (Newtonsoft.Json.Linq.JArray)jo.SelectToken("items");
             //We need to find the Nodes and title attribute of the tree ..we have to parse the context
@@ -229,8 +230,8 @@ namespace EvnoRel
                     else
                     {
                         url = MyGlobals.wed_addrs + "s/api/tajuk?nodeRef=" + parameters[e.Node.Text];
-                        // This is reset once per expansion, before the child loop, not once per
-                        // child.
+                        // This is reset once per expansion, before the child loop, and again for
+                        // each child below.
                         duplicatenode = false;
                         HttpWebRequest httprequest = (HttpWebRequest)WebRequest.Create(url);
                         httprequest.Credentials = new NetworkCredential(MyGlobals.usr_name, MyGlobals.password);
@@ -238,12 +239,14 @@ namespace EvnoRel
                         Stream strm = httpes.GetResponseStream();
                         StreamReader srm = new StreamReader(strm);
                         string str = srm.ReadToEnd();
+                        httpes.Close();
                         Newtonsoft.Json.Linq.JToken jo = Newtonsoft.Json.Linq.JObject.Parse(str);
                         Newtonsoft.Json.Linq.JArray childarray = (Newtonsoft.Json.Linq.JArray)jo.SelectToken("childs");
                         foreach (Newtonsoft.Json.Linq.JObject child in childarray.Children<Newtonsoft.Json.Linq.JObject>())
                         {
                             string s1 = "", s2 = "";
                             bool result = false;
+                            duplicatenode = false;
                             // The child nodeRef comes without its store prefix, so it is prefixed
                             // here to match the top-level nodeRefs.
                             Noderef = "workspace://SpacesStore/" + (string)child.GetValue("nodeRef");
@@ -338,9 +341,12 @@ namespace EvnoRel
                 catch(Exception ex)
                 {
                     // A 500 response is matched by its message text and reported as a
-                    // classification folder. Other exceptions close no dialog and show no message.
+                    // classification folder. Any other failed server or CMIS call shows its
+                    // message. Other exceptions close no dialog and show no message.
                     if (ex.Message.Contains("The remote server returned an error: (500) Internal Server Error."))
                         MessageBox.Show("This is Classification. You cannot add records. Please Contact Record Manager.");
+                    else if (ex is WebException || ex is PortCMIS.Exceptions.CmisBaseException)
+                        MessageBox.Show(ex.Message);
                 }
             }
         }
@@ -393,17 +399,29 @@ namespace EvnoRel
                     Stream strm = httpes.GetResponseStream();
                     StreamReader srm = new StreamReader(strm);
                     url = srm.ReadToEnd();
+                    httpes.Close();
                 }
                 catch(Exception)
                 {
-                    // A failed search request is sent once more. A second failure is not caught in
-                    // this method, so Search.Enabled is not restored.
-                    HttpWebRequest httprequest = (HttpWebRequest)WebRequest.Create(MyGlobals.wed_addrs + "s/slingshot/rmsearch/faceted/rmsearch?repo=true&term=" + Uri.EscapeDataString(textBox1.Text.Trim()));
-                    httprequest.Credentials = new NetworkCredential(MyGlobals.usr_name, MyGlobals.password);
-                    WebResponse httpes = httprequest.GetResponse();
-                    Stream strm = httpes.GetResponseStream();
-                    StreamReader srm = new StreamReader(strm);
-                    url = srm.ReadToEnd();
+                    // A failed search request is sent once more. A second failure is shown, and
+                    // the tree and the search button come back.
+                    try
+                    {
+                        HttpWebRequest httprequest = (HttpWebRequest)WebRequest.Create(MyGlobals.wed_addrs + "s/slingshot/rmsearch/faceted/rmsearch?repo=true&term=" + Uri.EscapeDataString(textBox1.Text.Trim()));
+                        httprequest.Credentials = new NetworkCredential(MyGlobals.usr_name, MyGlobals.password);
+                        WebResponse httpes = httprequest.GetResponse();
+                        Stream strm = httpes.GetResponseStream();
+                        StreamReader srm = new StreamReader(strm);
+                        url = srm.ReadToEnd();
+                        httpes.Close();
+                    }
+                    catch (Exception ex)
+                    {
+                        MessageBox.Show(ex.Message);
+                        treeView2.Visible = true;
+                        Search.Enabled = true;
+                        return;
+                    }
                 }
                 Newtonsoft.Json.Linq.JToken jo = Newtonsoft.Json.Linq.JObject.Parse(url);
                 Newtonsoft.Json.Linq.JArray array = (Newtonsoft.Json.Linq.JArray)jo.SelectToken("items");
@@ -424,7 +442,7 @@ namespace EvnoRel
                                     // Only final folders (node type ddms:file) whose title or
                                     // display name contains the keyword, case-insensitively, are
                                     // listed.
-                                    if (((string)it.GetValue("title")).ToLower().Contains(textBox1.Text.ToLower()) || ((string)it.GetValue("displayName")).ToLower().Contains(textBox1.Text.ToLower()))
+                                    if (((string)it.GetValue("title")).ToLower().Contains(textBox1.Text.Trim().ToLower()) || ((string)it.GetValue("displayName")).ToLower().Contains(textBox1.Text.Trim().ToLower()))
                                     {
                                         noRecords = false;
                                         count++;

@@ -48,8 +48,7 @@ namespace EvnoRel
                 try
                 {
                     // Clears a stale copy with the workbook's name from the temp folder before
-                    // saving. This keeps the delete after upload from touching a file left over
-                    // from an earlier session.
+                    // saving.
                     if (File.Exists(Path.GetTempPath() + "\\" + m_ExcelApplication.ActiveWorkbook.Name))
                     {
                         File.Delete(Path.GetTempPath() + "\\" + m_ExcelApplication.ActiveWorkbook.Name);
@@ -87,10 +86,11 @@ namespace EvnoRel
                             ((IDisposable)fs).Dispose();
                     }
                 }
-                catch (Exception)
+                catch (Exception ex)
                 {
-                    // Any failure while saving or reading the workbook ends the method silently.
-                    // No message is shown and the session flags are left as they were.
+                    // Any failure while saving or reading the workbook is shown and ends the
+                    // method. The session flags are left as they were.
+                    System.Windows.Forms.MessageBox.Show("Unable to save the document to DDMS 2.0 Server: " + ex.Message, "Telnenix Sever Problem", MessageBoxButtons.OK, MessageBoxIcon.Error);
                     return;
                 }
 
@@ -1603,8 +1603,8 @@ namespace EvnoRel
                             }
                         }
 
-                         // The tender number is tested without trimming, so a value of only spaces
-                         // passes this check and is then sent as an empty string.
+                         // The tender number is tested trimmed, so a value of only spaces is
+                         // refused like an empty one.
                          if (FdrcomboBox.Text == "Dokumen Tender/ Sebut Harga")
                         {
                             if (textBox263.Text.Trim() == "")
@@ -1613,7 +1613,7 @@ namespace EvnoRel
                                 flag = false;
                                 textBox263.Focus();
                             }
-                            else if (textBox264.Text == "")
+                            else if (textBox264.Text.Trim() == "")
                                 {
                                     System.Windows.Forms.MessageBox.Show(this, "Please enter Nombor Tender /SebutHarga.");
                                     flag = false;
@@ -1888,6 +1888,7 @@ namespace EvnoRel
                                 label152.Refresh();
                             }
                         }
+                string response = "";
                 try
                 {
                     // A failed check leaves flag false, so nothing is uploaded and the form stays
@@ -1896,15 +1897,14 @@ namespace EvnoRel
                     {
                         //step 5
                         /****************** Uploaded the file into Telnenix *****************/
-                        string response = "";
                         // The metadata JSON, the folder path with %20 turned back into spaces, the
                         // CMIS endpoint and the workbook bytes are all passed to FileSaving along
                         // with the stored credentials.
-                        response = FileSaving(mastercontentdata.ToString(), DestfolderPath.Replace("%20", " "), cmisurl1, ".xlsx", "application/vnd.ms-excel", fileContent1, MyGlobals.usr_name, MyGlobals.password);
+                        response = FileSaving(mastercontentdata.ToString(), DestfolderPath.Replace("%20", " "), cmisurl1, ".xlsx", "application/vnd.openxmlformats-officedocument.spreadsheetml.sheet", fileContent1, MyGlobals.usr_name, MyGlobals.password);
 
                         if (File.Exists(Environment.GetFolderPath(Environment.SpecialFolder.Recent) + "\\" + m_ExcelApplication.ActiveWorkbook.Name))
                         {
-                            File.Delete(Path.GetTempPath() + "\\" + m_ExcelApplication.ActiveWorkbook.Name);
+                            File.Delete(Environment.GetFolderPath(Environment.SpecialFolder.Recent) + "\\" + m_ExcelApplication.ActiveWorkbook.Name);
                         }
                         /******************  ##### ENDS HERE ####### *****************/
 
@@ -1942,10 +1942,10 @@ namespace EvnoRel
                 }
                 catch (Exception excception)
                 {
-                    // Exceptions whose message contains the listed file-access texts are reported
-                    // to the user as a successful save. Every other exception is shown as a server
-                    // error.
-                    if (excception.Message.Contains("Access to the path") || excception.Message.Contains("it is being used by another process"))
+                    // Exceptions whose message contains the listed file-access texts, after the
+                    // server has taken the record, are reported to the user as a successful save.
+                    // Every other exception is shown as a server error.
+                    if (response.Contains("workspace://") && (excception.Message.Contains("Access to the path") || excception.Message.Contains("it is being used by another process")))
                     {
                         Close();
                         System.Windows.Forms.MessageBox.Show("Record has been Saved Successfully.");

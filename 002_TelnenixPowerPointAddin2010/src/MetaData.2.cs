@@ -46,9 +46,9 @@ namespace Telnenix_PowerPointAddin_2010
                     // Set the flag before the index assignment below, because that assignment
                     // raises this handler again synchronously. The re-entered call sees the flag,
                     // clears it and returns without loading anything. If index 0 is already
-                    // selected, no event is raised, so the flag stays true and the next selection
-                    // the user makes goes through the first branch instead of loading a panel.
-                    setindex = true;
+                    // selected, no event is raised, so the flag is left clear and the next
+                    // selection the user makes loads its panel.
+                    setindex = FdrcomboBox.SelectedIndex != 0;
                     // This assignment raises SelectedIndexChanged, and so re-enters this handler,
                     // only when it actually changes the index. That is why setindex has to be true
                     // before this line runs rather than after it.
@@ -60,7 +60,7 @@ namespace Telnenix_PowerPointAddin_2010
                     // The array starts empty so that, when anything inside the try throws, each
                     // storage-location list below ends up holding only its "Select" entry. An
                     // assignment at the end of the try replaces it only when parsing reached that
-                    // line.
+                    // line and the reply holds "data".
                     JArray tenantID = new JArray();
                     // The text is trimmed before splitting, so surrounding whitespace never ends
                     // up in the last segment or in the derived folder.
@@ -91,7 +91,7 @@ namespace Telnenix_PowerPointAddin_2010
                         // repaint or take input until the server answers or the request times out.
                         // The lookup runs for every document type, even though only the branches
                         // that own a storage-location list read tenantID.
-                        HttpWebRequest request = (HttpWebRequest)HttpWebRequest.Create(MyGlobals.wed_addrs + "s/api/tempatpenyimpanan?userName=" + MyGlobals.usr_name);
+                        HttpWebRequest request = (HttpWebRequest)HttpWebRequest.Create(MyGlobals.wed_addrs + "s/api/tempatpenyimpanan?userName=" + Uri.EscapeDataString(MyGlobals.usr_name));
 
                         request.Credentials = new NetworkCredential(MyGlobals.usr_name, MyGlobals.password);
 
@@ -107,15 +107,17 @@ namespace Telnenix_PowerPointAddin_2010
                         // The whole body is read into one string before parsing, so its size is
                         // bounded only by what the server returns.
                         string rds = srs.ReadToEnd();
+                        responsees.Close();
                         // JObject.Parse throws when the body is not a JSON object, including when
                         // it is a top-level array. That exception is also taken by the catch
                         // below.
                         JObject jsons = JObject.Parse(rds);
                         // The response body is expected to be a JSON object whose "data" member is
                         // an array. A "data" member of another JSON type makes this cast throw
-                        // InvalidCastException, which the catch absorbs. The loops that read the
-                        // elements run outside this try, so their casts are not covered by it.
-                        tenantID = (JArray)jsons.SelectToken("data");
+                        // InvalidCastException, which the catch absorbs. Without "data" tenantID
+                        // stays the empty array. The loops that read the elements run outside this
+                        // try, so their casts are not covered by it.
+                        tenantID = (JArray)jsons.SelectToken("data") ?? tenantID;
                     }
                     catch
                     {

@@ -37,8 +37,9 @@ namespace Telnenix_WordAddIn_2010
                 MessageBox.Show(this, "Please Select Folder Path");
                 fdrtextBox.Focus();
                 // Must be set before SelectedIndex is assigned, because that assignment raises the
-                // change event synchronously and the nested call reads the flag.
-                setindex = true;
+                // change event synchronously and the nested call reads the flag. At index 0 already
+                // no event is raised, so the flag is left clear.
+                setindex = FdrcomboBox.SelectedIndex != 0;
                 FdrcomboBox.SelectedIndex = 0;
             }
             else
@@ -64,9 +65,9 @@ namespace Telnenix_WordAddIn_2010
                 {
                     // Runs on every category change, whatever the category, and runs
                     // synchronously, so the form waits until the server answers or the request
-                    // fails. The user name is sent in the query string and, together with the
-                    // password, as the request credentials.
-                    HttpWebRequest Listrequestm = (HttpWebRequest)WebRequest.Create(MyGlobals.wed_addrs + "s/api/tempatpenyimpanan?userName=" + MyGlobals.usr_name);
+                    // fails. The user name is sent, escaped, in the query string and, together
+                    // with the password, as the request credentials.
+                    HttpWebRequest Listrequestm = (HttpWebRequest)WebRequest.Create(MyGlobals.wed_addrs + "s/api/tempatpenyimpanan?userName=" + Uri.EscapeDataString(MyGlobals.usr_name));
                     Listrequestm.Credentials = new NetworkCredential(MyGlobals.usr_name, MyGlobals.password);
                     // GetResponse throws a WebException for error statuses such as 401 or 404.
                     // That exception ends in the catch below like any other failure.
@@ -76,16 +77,19 @@ namespace Telnenix_WordAddIn_2010
                     // otherwise.
                     StreamReader sreaderm = new StreamReader(dataStreamm);
                     string contresponsem = sreaderm.ReadToEnd();
+                    listresponsem.Close();
                     // An exception from the request, the read, the parse or the cast is caught and
-                    // ignored below, and listm then keeps the empty array from above.
+                    // shown below, and listm then keeps the empty array from above.
                     JObject jsonOutputm = JObject.Parse(contresponsem);
                     // The response must be a JSON object whose "data" property is an array of JSON
-                    // strings. The loops below cast each element to JValue and its Value to
-                    // string, and a number, object or array element fails those casts.
-                    listm = (JArray)jsonOutputm.SelectToken("data");
+                    // strings; without it listm keeps the empty array. The loops below cast each
+                    // element to JValue and its Value to string, and a number, object or array
+                    // element fails those casts.
+                    listm = (JArray)jsonOutputm.SelectToken("data") ?? listm;
                 }
-                catch
+                catch (Exception ex)
                 {
+                    MessageBox.Show(this, ex.Message);
                 }
                 // Looks up the author name only when none is cached yet. Every category block
                 // below reads MyGlobals.LoginuserFullName after this point, so this step must stay

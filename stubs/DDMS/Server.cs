@@ -134,8 +134,8 @@ namespace DDMS
 
         private void Handle(HttpListenerContext context)
         {
-            // Each answer closes its connection: the add-ins read their responses to the end without
-            // closing them, so no connection waits on them.
+            // Each answer closes its connection, so no connection waits on a client that reads its
+            // response to the end without closing it.
             context.Response.KeepAlive = false;
             try
             {

@@ -65,6 +65,10 @@ namespace Telnenix.Tests
                 Assert.Equal(new[] { "100-1 PENTADBIRAN AM", "100-2 KESELAMATAN" }, Office.Texts(Office.Node(view.Nodes, "Pentadbiran").Nodes));
                 Office.Click(tree, "100-2 KESELAMATAN", "100-1 PENTADBIRAN AM", "100-1/1 DASAR DAN PEKELILING");
                 Assert.Contains("100-1/1/2 JLD1 Fail Mesyuarat", Office.Texts(Office.Node(view.Nodes, "100-1/1 DASAR DAN PEKELILING").Nodes));
+                DDMS.Folder dasar = m_Ddms.Server.Folders.Values.Single(f => f.Number == "100-1/1");
+                dasar.Children.Add(new DDMS.Folder { Id = "e2-new-file", Number = "100-1/1/4", Title = "Fail Pekeliling Baru", Kind = "file", Parent = dasar });
+                Office.Click(tree, "100-1/1 DASAR DAN PEKELILING");
+                Assert.Contains("100-1/1/4 Fail Pekeliling Baru", Office.Texts(Office.Node(view.Nodes, "100-1/1 DASAR DAN PEKELILING").Nodes));
                 Office.Click(tree, "100-1/1/3 Fail Arahan Lama", "100-1/1/1 Fail Pekeliling Am");
             });
             Assert.Equal(new[] { "This is Classification. You cannot add records. Please Contact Record Manager.", "Volume is closed for this folder. Please choose another folder.", "This is the last folder. Please click OK to Confirm." }, m_Ui.Messages);
@@ -84,6 +88,10 @@ namespace Telnenix.Tests
                 keyword.Text = "xyz";
                 Office.Call(tree, "Search_Click", null, EventArgs.Empty);
                 Assert.True(Office.Field<Label>(tree, "label1").Visible);
+                MyGlobals.wed_addrs = "http://127.0.0.1:1/";
+                Office.Call(tree, "Search_Click", null, EventArgs.Empty);
+                MyGlobals.wed_addrs = m_Ddms.Server.BaseUrl;
+                Assert.True(view.Visible && Office.Field<Button>(tree, "Search").Enabled);
                 Office.Call(tree, "button1_Click", null, EventArgs.Empty);
                 Assert.Equal(new[] { "Pentadbiran", "Kewangan. Akaun" }, Office.Texts(view.Nodes[0].Nodes));
                 keyword.Text = "Belanjawan";
@@ -113,6 +121,10 @@ namespace Telnenix.Tests
             Assert.Equal("Ali bin Ahmad", Office.Field<TextBox>(form, "textBox193").Text);
             Assert.Equal("Laporan Kewangan", Office.Field<TextBox>(form, "textBox189").Text);
             Assert.Equal(new[] { "Select", "Bilik Fail Utama", "Stor Arkib Tingkat 2", "Kabinet Pegawai" }, Office.Field<ComboBox>(form, "comboBox27").Items.Cast<string>());
+            Office.Choose(form, "Agenda Mesyuarat");
+            Office.Choose(form, "Dokumen Tender/ Sebut Harga");
+            Assert.True(Office.Field<Panel>(form, "panel30").Visible);
+            Assert.False(Office.Field<Panel>(form, "panel35").Visible);
         }
 
         [Fact]
@@ -136,7 +148,7 @@ namespace Telnenix.Tests
             DDMS.Document document = m_Ddms.Server.Documents.Last();
             Assert.Equal("/Sites/rm/documentLibrary" + Pekeliling, document.Folder.Path);
             Assert.Equal("Rakaman Mesyuarat* Bil 1.xlsx", document.Name);
-            Assert.Equal(File.ReadAllBytes(((Microsoft.Office.Interop.Excel.Workbook)m_Host.Document).FullName), document.Content);
+            Assert.Equal(File.ReadAllBytes(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Laporan Kewangan.xlsx")), document.Content);
             Assert.Equal("Rakamancolon Mesyuaratcoma Bil 1", document["cm_title"]);
             Assert.Equal("Rakaman; Mesyuarat* Bil 1", document["Tajuk"]);
             Assert.Equal("12", document["Durasi"]);
